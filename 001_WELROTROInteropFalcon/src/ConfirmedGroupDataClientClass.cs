@@ -59,5 +59,12 @@ namespace WELROTRO.Interop.Falcon {
         /// <returns>The device write error.</returns>
         [DispId(((int)(5)))]
         public virtual extern DeviceWriteError SendReadResponse([In()] [MarshalAs(UnmanagedType.Struct)] object GroupAddress, [In()] Priority Prio, [In()] int RoutingCnt, [In()] bool Less7Bits, [In()] [MarshalAs(UnmanagedType.Struct)] object Data);
+        public virtual extern event IClientGroupDataEvent_GroupDataIndicationReadEventHandler GroupDataIndicationRead;
+        public virtual extern event IClientGroupDataEvent_GroupDataIndicationWriteEventHandler GroupDataIndicationWrite;
+        public virtual extern event IClientGroupDataEvent_GroupDataIndicationResponseEventHandler GroupDataIndicationResponse;
+        public virtual extern event IClientGroupDataEvent_GroupDataConfirmationReadEventHandler GroupDataConfirmationRead;
+        public virtual extern event IClientGroupDataEvent_GroupDataConfirmationWriteEventHandler GroupDataConfirmationWrite;
+        public virtual extern event IClientGroupDataEvent_GroupDataConfirmationResponseEventHandler GroupDataConfirmationResponse;
+        public virtual extern event IClientGroupDataEvent_StatusEventHandler Status;
     }
 }

@@ -142,5 +142,6 @@ namespace WELROTRO.Interop.Falcon {
         /// Requests the async life time info.
         /// </summary>
         extern void IConnectionCustom.RequestAsyncLifeTimeInfo();
+        public virtual extern event ICustomMessageEvent_NewMessageEventHandler NewMessage;
     }
 }

@@ -67,5 +67,10 @@ namespace WELROTRO.Interop.Falcon {
         /// <param name="pszLicKey">The PSZ Lic Key.</param>
         /// <returns><c>true</c> if Lic-Key is Unique, <c>If False <c>Usage as much as licences is possible</c></c> otherwise.</returns>
         public virtual extern bool CheckUniqueLicUsage([In()] Guid clsidEdi, [In()] [MarshalAs(UnmanagedType.Struct)] object vtOpenPara, [In()] [MarshalAs(UnmanagedType.LPStr)] string pszLicKey);
+        public virtual extern event IConnectionCollectionEvent_OnAddConnectionEventHandler OnAddConnection;
+        public virtual extern event IConnectionCollectionEvent_OnDeleteConnectionEventHandler OnDeleteConnection;
+        public virtual extern event IConnectionCollectionEvent_OnTelegramReceivedEventHandler OnTelegramReceived;
+        public virtual extern event IConnectionCollectionEvent_OnTelegramSendEventHandler OnTelegramSend;
+        public virtual extern event IConnectionCollectionEvent_OnConnectionStateChangeEventHandler OnConnectionStateChange;
     }
 }

@@ -14,7 +14,7 @@ namespace WELROTRO.Interop.Falcon
     [Guid("0826FF99-FF34-11D3-B34B-009027434FFA")]
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class GroupDataClass : IGroupDataTransfer, GroupData, IClientGroupDataEvent_Event, ICustomClientGroupDataEvent_Event
+    public class GroupDataClass : IGroupDataTransfer, GroupData, IClientGroupDataEvent_Event
     {
         /// <summary>
         /// Read starts an asynchronous read; the value comes back through the group data event, not
@@ -43,5 +43,12 @@ namespace WELROTRO.Interop.Falcon
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern DeviceWriteError SendReadResponse([In][MarshalAs(UnmanagedType.Struct)]  object GroupAddress, [In] Priority Prio, [In] int RoutingCnt, [In] bool Less7Bits, [In][MarshalAs(UnmanagedType.Struct)]  object Data);
+        public virtual extern event IClientGroupDataEvent_GroupDataIndicationReadEventHandler GroupDataIndicationRead;
+        public virtual extern event IClientGroupDataEvent_GroupDataIndicationWriteEventHandler GroupDataIndicationWrite;
+        public virtual extern event IClientGroupDataEvent_GroupDataIndicationResponseEventHandler GroupDataIndicationResponse;
+        public virtual extern event IClientGroupDataEvent_GroupDataConfirmationReadEventHandler GroupDataConfirmationRead;
+        public virtual extern event IClientGroupDataEvent_GroupDataConfirmationWriteEventHandler GroupDataConfirmationWrite;
+        public virtual extern event IClientGroupDataEvent_GroupDataConfirmationResponseEventHandler GroupDataConfirmationResponse;
+        public virtual extern event IClientGroupDataEvent_StatusEventHandler Status;
     }
 }

@@ -16,7 +16,7 @@ namespace WELROTRO.Interop.Falcon {
         "on.ICustomUserMessageEvent, FalconInterfaces, Version=0.0.0.0, Culture=neutral, Pu" +
         "blicKeyToken=null\0WELROTRO.Interop.Falcon.ICustomUserMessageEvent2, FalconInterfaces, " +
         "Version=0.0.0.0, Culture=neutral, PublicKeyToken=null\0")]
-    public class UserMessageClass : IUserMessage, UserMessage, IUserMessageEvent_Event, IUserMessage2, IUserMessageEvent2_Event, ICustomUserMessageEvent_Event, ICustomUserMessageEvent2_Event {
+    public class UserMessageClass : IUserMessage, UserMessage, IUserMessageEvent_Event, IUserMessage2 {
         
         /// <summary>
         /// MessageIndex selects the message slot; Data is marshalled as a VARIANT.
@@ -67,5 +67,6 @@ namespace WELROTRO.Interop.Falcon {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object SendAndReceive2([In()] int MessageIndexToSend, [In()] [MarshalAs(UnmanagedType.Struct)] object DataToSend, [In()] int MessageIndexToRec);
+        public virtual extern event IUserMessageEvent_OnReceiveEventHandler OnReceive;
     }
 }
