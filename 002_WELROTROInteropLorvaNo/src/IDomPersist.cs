@@ -3,6 +3,7 @@ namespace WELROTRO.Interop.LorvaNo {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using stdole;
+    using DISPPARAMS = stdole.DISPPARAMS;
     
     
     /// <summary>

@@ -73,8 +73,8 @@ namespace WELROTRO.Interop.LorvaNo
         /// Dispatch id 0 makes this the default member, so late-bound callers that index the
         /// collection reach it without naming it.
         /// </summary>
-        [DispId(0)]
-        ICommunicationObject this[[MarshalAs(UnmanagedType.Struct), In] object Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
+        [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
+        ICommunicationObject get_Item([MarshalAs(UnmanagedType.Struct), In] object Index);
         [DispId(0x20000010)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         ICommunicationObject Add();
     }
@@ -95,12 +95,11 @@ namespace WELROTRO.Interop.LorvaNo
         [DispId(0x2000001b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object get_Service([MarshalAs(UnmanagedType.BStr), In] string Service);
-        /// <summary>
-        /// IndexerName keeps the COM-visible name UserData, since C# would otherwise expose the
-        /// indexer as Item and break name-based lookups.
-        /// </summary>
-        [DispId(0x2000001d), IndexerName("UserData")]
-        object this[[MarshalAs(UnmanagedType.BStr), In] string Key] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001d)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001d)] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(0x2000001d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_UserData([MarshalAs(UnmanagedType.BStr), In] string Key);
+        [DispId(0x2000001d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_UserData([MarshalAs(UnmanagedType.BStr), In] string Key, [MarshalAs(UnmanagedType.Struct), In] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000000b)]
         void Delete();
         [DispId(0x2000001a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
@@ -125,8 +124,11 @@ namespace WELROTRO.Interop.LorvaNo
         bool Predicate([In, MarshalAs(UnmanagedType.BStr)] string Expression);
         [DispId(0x2000001b)] [return: MarshalAs(UnmanagedType.IUnknown)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object get_Service([MarshalAs(UnmanagedType.BStr), In] string Service);
-        [DispId(0x2000001d), IndexerName("UserData")]
-        object this[[MarshalAs(UnmanagedType.BStr), In] string Key] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001d)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001d)] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(0x2000001d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_UserData([MarshalAs(UnmanagedType.BStr), In] string Key);
+        [DispId(0x2000001d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_UserData([MarshalAs(UnmanagedType.BStr), In] string Key, [MarshalAs(UnmanagedType.Struct), In] object pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000000b)]
         void Delete();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -241,8 +243,11 @@ namespace WELROTRO.Interop.LorvaNo
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001b)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object get_Service([MarshalAs(UnmanagedType.BStr), In] string Service);
-        [DispId(0x2000001d), IndexerName("UserData")]
-        object this[[MarshalAs(UnmanagedType.BStr), In] string Key] { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001d)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2000001d)] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(0x2000001d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_UserData([MarshalAs(UnmanagedType.BStr), In] string Key);
+        [DispId(0x2000001d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_UserData([MarshalAs(UnmanagedType.BStr), In] string Key, [MarshalAs(UnmanagedType.Struct), In] object pVal);
         [DispId(0x2000000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Delete();
         [return: MarshalAs(UnmanagedType.Interface)]

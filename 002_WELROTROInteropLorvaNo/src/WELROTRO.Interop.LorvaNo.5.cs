@@ -235,6 +235,12 @@ namespace WELROTRO.Interop.LorvaNo {
         [DispId(0x103)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Close();
+
+        public virtual extern event _IDomObjectChangeEvent_OnPropertyChangedEventHandler OnPropertyChanged;
+        public virtual extern event _IDomObjectChangeEvent_OnInsertItemEventHandler OnInsertItem;
+        public virtual extern event _IDomObjectChangeEvent_OnDeleteItemEventHandler OnDeleteItem;
+        public virtual extern event _IDomObjectChangeEvent_OnAddItemEventHandler OnAddItem;
+        public virtual extern event _IDomObjectChangeEvent_OnRemoveItemEventHandler OnRemoveItem;
     }
     
     /// <summary>

@@ -5,6 +5,7 @@ namespace WELROTRO.Interop.LorvaNo
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Collections;
+	using System.Reflection;
 	
 	// event provider class
 	internal sealed partial class  _IDomObjectChangeEvent_EventProvider
@@ -355,7 +356,7 @@ namespace WELROTRO.Interop.LorvaNo
 		}
 		public void  Dispose()
 		{
-			Finalize();
+			GetType().GetMethod( "Finalize", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( this, null );
 			System.GC.SuppressFinalize(this);
 		}
 	}
