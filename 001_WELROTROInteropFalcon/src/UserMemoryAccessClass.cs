@@ -11,6 +11,19 @@ namespace WELROTRO.Interop.Falcon {
     [ClassInterface(((short)(0)))]
     public class UserMemoryAccessClass : IMemoryAccess2, UserMemoryAccess, IMemoryAccess {
         
+        [DispId(1)]
+        public virtual extern IConnection Connection {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
         /// <summary>
         /// The argument order differs from Write: count comes first, then Address.
         /// </summary>

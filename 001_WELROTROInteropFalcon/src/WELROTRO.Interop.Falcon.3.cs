@@ -285,8 +285,22 @@ namespace WELROTRO.Interop.Falcon
     [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
     public interface IMemoryAccess2 : IMemoryAccess
     {
+        [DispId(1)]
+        new IConnection Connection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
         /// <summary>
-        /// Read and Write are re-declared with new because a COM interop interface must list every
+        /// Connection, Read and Write are re-declared with new because a COM interop interface must list every
         /// inherited member, in base order, ahead of its own. BitWrite and MaskedWrite then land in
         /// the slots after them; dropping these lines would misroute every call.
         /// </summary>

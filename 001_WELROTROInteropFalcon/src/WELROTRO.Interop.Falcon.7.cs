@@ -203,6 +203,19 @@ namespace WELROTRO.Interop.Falcon {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class LineCouplerRoutingTableAccessClass : WELROTRO.Interop.Falcon.IMemoryAccess2, WELROTRO.Interop.Falcon.LineCouplerRoutingTableAccess, WELROTRO.Interop.Falcon.IMemoryAccess {
         
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern WELROTRO.Interop.Falcon.IConnection Connection {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        
         /// <summary>
         /// count comes before Address here, while Write takes Address first. Passing the arguments
         /// in the wrong order still compiles, because both are int.
@@ -266,6 +279,19 @@ namespace WELROTRO.Interop.Falcon {
     [System.Runtime.InteropServices.TypeLibType((short)2)]
     [System.Runtime.InteropServices.Guid("F9624572-71E2-11D4-AE7C-00105AA2DD97")]
     public class LineCouplerSlaveMemoryAccessClass : WELROTRO.Interop.Falcon.IMemoryAccess2, WELROTRO.Interop.Falcon.LineCouplerSlaveMemoryAccess, WELROTRO.Interop.Falcon.IMemoryAccess {
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern WELROTRO.Interop.Falcon.IConnection Connection {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(2)]
@@ -363,6 +389,19 @@ namespace WELROTRO.Interop.Falcon {
     [System.Runtime.InteropServices.Guid("0826FF9E-FF34-11D3-B34B-009027434FFA")]
     [System.Runtime.InteropServices.TypeLibType((short)2)]
     public class MemoryAccessClass : WELROTRO.Interop.Falcon.IMemoryAccess2, WELROTRO.Interop.Falcon.MemoryAccess, WELROTRO.Interop.Falcon.IMemoryAccess {
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern WELROTRO.Interop.Falcon.IConnection Connection {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispId(1)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(2)]
