@@ -84,6 +84,10 @@ namespace WELROTRO.Interop.Falcon
         extern string IEdiManager.EdiCatid { [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         get; }
+        extern int IEdiManager2.count { [MethodImpl(MethodImplOptions.InternalCall)]get; }
+        extern string IEdiManager2.EdiCatid { [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get; }
         /// <summary>
         /// IEdiManager3 repeats the IEdiManager members in its own vtable, so each needs its own
         /// explicit declaration.

@@ -312,10 +312,21 @@ namespace WELROTRO.Interop.Falcon
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetDescriptionFromGuid([In][MarshalAs(UnmanagedType.BStr)] string EdiGuid);
 
+        [DispId(3)]
+        int count { [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get; }
+
         [DispId(0)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Item([In] int Index);
+
+        [DispId(5)]
+        string EdiCatid { [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        get; }
 
         /// <summary>
         /// The config object is returned as IDispatch, so it is intended for late-bound use.
