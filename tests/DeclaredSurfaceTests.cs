@@ -21,5 +21,15 @@ namespace WELROTRO.Interop.Tests
             Assert.All(coclasses, x => Assert.True(x.t.IsAssignableFrom(x.a.CoClass), x.t.Name));
             Assert.All(events, x => Assert.True(x.t.IsAssignableFrom(x.a.EventProvider), x.t.Name));
         }
+
+        // A derived COM interface redeclares its base's members first, so each keeps the base's vtable slot.
+        [Theory]
+        [InlineData(typeof(WELROTRO.Interop.Falcon.IMemoryAccess), typeof(WELROTRO.Interop.Falcon.IMemoryAccess2))]
+        [InlineData(typeof(WELROTRO.Interop.Falcon.IEdiManager), typeof(WELROTRO.Interop.Falcon.IEdiManager2))]
+        public void DerivedInterfacesKeepTheirBaseSlots(System.Type baseInterface, System.Type derived)
+        {
+            Assert.All(baseInterface.GetMethods(), m => Assert.Equal(Marshal.GetComSlotForMethodInfo(m),
+                Marshal.GetComSlotForMethodInfo(derived.GetMethod(m.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly))));
+        }
     }
 }
