@@ -41,7 +41,7 @@ namespace WELROTRO.Interop.Falcon {
                         40,
                         141});
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -153,7 +153,7 @@ namespace WELROTRO.Interop.Falcon {
                         103,
                         221});
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

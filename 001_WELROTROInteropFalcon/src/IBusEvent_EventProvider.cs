@@ -39,7 +39,7 @@ namespace WELROTRO.Interop.Falcon
 			// Throws a COMException if no connection point exists for this interface. The fields
 			// stay null, so a later add retries.
 			m_ConnectionPointContainer.FindConnectionPoint( ref IID_IBusEvent_Unmanaged, out pConnectionPoint );
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -89,7 +89,7 @@ namespace WELROTRO.Interop.Falcon
 						// or null handler changes nothing.
 						if (
 							(sink.m_OnTelegramDelegate != null) &&
-							( (sink.m_OnTelegramDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_OnTelegramDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -151,7 +151,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_OnStatusDelegate != null) &&
-							( (sink.m_OnStatusDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_OnStatusDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );

@@ -39,7 +39,7 @@ namespace WELROTRO.Interop.Falcon
 			// Throws a COMException if the interface has no connection point. The fields then stay
 			// null, so a later add retries.
 			m_ConnectionPointContainer.FindConnectionPoint( ref IID_IBusmonClientEvent_Unmanaged, out pConnectionPoint );
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -89,7 +89,7 @@ namespace WELROTRO.Interop.Falcon
 						// or null handler leaves the list unchanged.
 						if (
 							(sink.m_OnFalconMessageDelegate != null) &&
-							( (sink.m_OnFalconMessageDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_OnFalconMessageDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -153,7 +153,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_OnTelegramDelegate != null) &&
-							( (sink.m_OnTelegramDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_OnTelegramDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );

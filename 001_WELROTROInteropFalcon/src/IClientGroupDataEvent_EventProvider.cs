@@ -45,7 +45,7 @@ namespace WELROTRO.Interop.Falcon
 			// Throws a COMException if the object has no connection point for this interface. The
 			// fields then stay null, and the next add tries again.
 			m_ConnectionPointContainer.FindConnectionPoint( ref IID_IClientGroupDataEvent_Unmanaged, out pConnectionPoint );
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -102,7 +102,7 @@ namespace WELROTRO.Interop.Falcon
 						// handler that was never added, or a null handler, matches nothing.
 						if (
 							(sink.m_GroupDataIndicationReadDelegate != null) &&
-							( (sink.m_GroupDataIndicationReadDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_GroupDataIndicationReadDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -168,7 +168,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_GroupDataIndicationWriteDelegate != null) &&
-							( (sink.m_GroupDataIndicationWriteDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_GroupDataIndicationWriteDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -231,7 +231,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_GroupDataIndicationResponseDelegate != null) &&
-							( (sink.m_GroupDataIndicationResponseDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_GroupDataIndicationResponseDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -292,7 +292,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_GroupDataConfirmationReadDelegate != null) &&
-							( (sink.m_GroupDataConfirmationReadDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_GroupDataConfirmationReadDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -353,7 +353,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_GroupDataConfirmationWriteDelegate != null) &&
-							( (sink.m_GroupDataConfirmationWriteDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_GroupDataConfirmationWriteDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -414,7 +414,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_GroupDataConfirmationResponseDelegate != null) &&
-							( (sink.m_GroupDataConfirmationResponseDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_GroupDataConfirmationResponseDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );
@@ -475,7 +475,7 @@ namespace WELROTRO.Interop.Falcon
 
 						if (
 							(sink.m_StatusDelegate != null) &&
-							( (sink.m_StatusDelegate.Equals( handler )) ? (byte)1 : (byte)0) != 0
+							sink.m_StatusDelegate.Equals( handler )
 							)
 						{
 							m_aEventSinkHelpers.RemoveAt( index );

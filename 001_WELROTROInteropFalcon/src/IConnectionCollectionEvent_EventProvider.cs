@@ -29,7 +29,7 @@ namespace WELROTRO.Interop.Falcon
               // A failed lookup throws here rather than in the constructor, so a source without
               // this event interface shows up on the first subscription.
               m_ConnectionPointContainer.FindConnectionPoint(ref theGuid, out pp);
-              m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pp;
+              m_ConnectionPoint = pp;
               m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 

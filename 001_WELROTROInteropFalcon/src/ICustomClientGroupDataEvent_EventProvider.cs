@@ -32,7 +32,7 @@ namespace WELROTRO.Interop.Falcon {
             // A failing lookup surfaces as an exception here, before m_ConnectionPoint is
             // assigned, so the next add retries the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is created together with the connection point and nulled together with it
             // on the last remove, so the two fields are null or non-null as a pair.
             m_aEventSinkHelpers = new ArrayList();

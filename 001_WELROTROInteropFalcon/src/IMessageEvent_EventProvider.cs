@@ -22,7 +22,7 @@ namespace WELROTRO.Interop.Falcon
               byte[] guidBytes = new byte[16] { 174, 255, 38, 8, 52, 255, 211, 17, 179, 75, 0, 144, 39, 67, 79, 250 };
               System.Guid theGuid = new System.Guid(guidBytes);
               m_ConnectionPointContainer.FindConnectionPoint(ref theGuid, out pp);
-              m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pp;
+              m_ConnectionPoint = pp;
               m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 

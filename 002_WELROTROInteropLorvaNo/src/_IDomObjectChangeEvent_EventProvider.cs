@@ -29,7 +29,7 @@ namespace WELROTRO.Interop.LorvaNo
 			tmpIID = new Guid(new byte[] { 0xab, 0x1d, 0xa4, 0x84, 0x95, 0x2e, 0x1a, 0x46, 0x9e, 0xa4, 0xb1, 0x83, 0xf5, 0x84, 0x97, 0x22 });
 			
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// A new list is created each time the connection point is acquired. The last remove
 			// nulls both, so they are always set or cleared together.
 			m_aEventSinkHelpers = new ArrayList();
