@@ -8,7 +8,8 @@ runner="${packages%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 results="$(mktemp -d)"
 trap 'rm -rf "$results"' EXIT
 status=0
-mono "$runner" tests/bin/Release/net48/WELROTRO.Interop.Tests.dll -xml "$results/results.xml" || status=$?
+# One test at a time: under Mono, test threads that load an assembly at once can leave its methods unloadable.
+mono "$runner" tests/bin/Release/net48/WELROTRO.Interop.Tests.dll -parallel none -xml "$results/results.xml" || status=$?
 python3 - "$results/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 n = {k: 0 for k in ('passed', 'failed', 'skipped')}

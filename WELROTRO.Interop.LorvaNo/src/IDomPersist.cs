@@ -382,6 +382,6 @@ namespace WELROTRO.Interop.LorvaNo {
         /// persistence model internal number, assigned to the object
         /// when it is being created. </param>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void CreateNewObjects([In()] [MarshalAs(UnmanagedType.Interface)] IDomBasePrimaryCollection pCollection, [In()] uint dwCollectionTypeCookie, [In()] uint cObjects, [In()] [MarshalAs(UnmanagedType.Interface)] ref IDomBaseObject ppItems, [In()] uint dwItemTypeCookie, [In()] ref DISPPARAMS pInit, [In()] [MarshalAs(UnmanagedType.Interface)] IDomOperationProgress pProgress, out uint pdwInstanceCookies);
+        void CreateNewObjects([In()] [MarshalAs(UnmanagedType.Interface)] IDomBasePrimaryCollection pCollection, [In()] uint dwCollectionTypeCookie, [In()] uint cObjects, [In()] [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 2)] IDomBaseObject[] ppItems, [In()] uint dwItemTypeCookie, [In()] ref DISPPARAMS pInit, [In()] [MarshalAs(UnmanagedType.Interface)] IDomOperationProgress pProgress, [Out()] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] uint[] pdwInstanceCookies);
     }
 }
